@@ -15,11 +15,8 @@ namespace WebBrowser1
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		private static void __ENCAddToList(object value)
 		{
-			bool __ENCAddToList_locked = false;
-			global::System.Collections.Generic.List<global::System.WeakReference> list = __ENCList;
-			try
+			lock (__ENCList)
 			{
-				global::System.Threading.Monitor.Enter(list, ref __ENCAddToList_locked);
 				int num;
 				if (__ENCList.Count == __ENCList.Capacity)
 				{
@@ -38,13 +35,6 @@ namespace WebBrowser1
 					__ENCList.Capacity = __ENCList.Count;
 				}
 				__ENCList.Add(new global::System.WeakReference(value));
-			}
-			finally
-			{
-				if (__ENCAddToList_locked)
-				{
-					global::System.Threading.Monitor.Exit(list);
-				}
 			}
 		}
 

@@ -9,11 +9,8 @@ internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices
     [global::System.Diagnostics.DebuggerNonUserCode()]
     private static void __ENCAddToList(object value)
     {
-        bool __ENCAddToList_locked = false;
-        global::System.Collections.Generic.List<global::System.WeakReference> list = __ENCList;
-        try
+        lock (__ENCList)
         {
-            global::System.Threading.Monitor.Enter(list, ref __ENCAddToList_locked);
             int num;
             if (__ENCList.Count == __ENCList.Capacity)
             {
@@ -32,13 +29,6 @@ internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices
                 __ENCList.Capacity = __ENCList.Count;
             }
             __ENCList.Add(new global::System.WeakReference(value));
-        }
-        finally
-        {
-            if (__ENCAddToList_locked)
-            {
-                global::System.Threading.Monitor.Exit(list);
-            }
         }
     }
 
