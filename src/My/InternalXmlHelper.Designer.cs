@@ -147,7 +147,7 @@ namespace WebBrowser1.My
 						{
 							if (inScopePrefixes is not null && inScopeNs is not null)
 							{
-								for (int index = 0, loopTo = inScopePrefixes.Length - 1; index <= loopTo; index++)
+								for (int index = 0; index < inScopePrefixes.Length; index++)
 								{
 									string prefix = inScopePrefixes[index];
 									var inScopeNamespace = inScopeNs[index];
@@ -164,7 +164,7 @@ namespace WebBrowser1.My
 							{
 								if (attributes is not null)
 								{
-									for (int index = 0, loopTo1 = attributes.Count - 1; index <= loopTo1; index++)
+									for (int index = 0; index < attributes.Count; index++)
 									{
 										var xa = attributes[index];
 										var attrName = xa.Name.LocalName;

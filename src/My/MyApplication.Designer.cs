@@ -11,21 +11,20 @@ internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices
     {
         lock (__ENCList)
         {
-            int num;
             if (__ENCList.Count == __ENCList.Capacity)
             {
-                num = 0;
-                for (int index = 0, loopTo = __ENCList.Count - 1; index <= loopTo; index++)
+                int liveCount = 0;
+                for (int index = 0; index < __ENCList.Count; index++)
                 {
                     var reference = __ENCList[index];
                     if (reference.IsAlive)
                     {
-                        if (index != num)
-                            __ENCList[num] = __ENCList[index];
-                        num += 1;
+                        if (index != liveCount)
+                            __ENCList[liveCount] = __ENCList[index];
+                        liveCount += 1;
                     }
                 }
-                __ENCList.RemoveRange(num, __ENCList.Count - num);
+                __ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
                 __ENCList.Capacity = __ENCList.Count;
             }
             __ENCList.Add(new global::System.WeakReference(value));
