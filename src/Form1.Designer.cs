@@ -107,16 +107,16 @@ namespace WebBrowser1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.KeyEventHandler value1 = TextBox1_KeyDown;
+				global::System.Windows.Forms.KeyEventHandler handler = TextBox1_KeyDown;
 				if (_TextBox1 is not null)
 				{
-					_TextBox1.KeyDown -= value1;
+					_TextBox1.KeyDown -= handler;
 				}
 
 				_TextBox1 = value;
 				if (_TextBox1 is not null)
 				{
-					_TextBox1.KeyDown += value1;
+					_TextBox1.KeyDown += handler;
 				}
 			}
 		}
@@ -132,16 +132,16 @@ namespace WebBrowser1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.WebBrowserNavigatedEventHandler value1 = WebBrowser1_Navigated;
+				global::System.Windows.Forms.WebBrowserNavigatedEventHandler handler = WebBrowser1_Navigated;
 				if (_WebBrowser1 is not null)
 				{
-					_WebBrowser1.Navigated -= value1;
+					_WebBrowser1.Navigated -= handler;
 				}
 
 				_WebBrowser1 = value;
 				if (_WebBrowser1 is not null)
 				{
-					_WebBrowser1.Navigated += value1;
+					_WebBrowser1.Navigated += handler;
 				}
 			}
 		}
