@@ -16,8 +16,7 @@ namespace WebBrowser1.My.Resources
 			{
 				if (object.ReferenceEquals(resourceMan, null))
 				{
-					var ret = new global::System.Resources.ResourceManager("WebBrowser1.Resources", typeof(Resources).Assembly);
-					resourceMan = ret;
+					resourceMan = new global::System.Resources.ResourceManager("WebBrowser1.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}
